@@ -1,0 +1,5 @@
+namespace eGO.Common.Validation.ValidationTypeClasses {
+
+    public abstract class ValidationSectionBase {
+    }
+}
